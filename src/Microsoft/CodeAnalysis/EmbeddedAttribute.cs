@@ -1,0 +1,9 @@
+namespace Microsoft.CodeAnalysis
+{
+    /// <summary>
+    /// Marks a type as local to this assembly, so other assemblies do not bind to it.
+    /// </summary>
+    internal sealed class EmbeddedAttribute : global::System.Attribute
+    {
+    }
+}
