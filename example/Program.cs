@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.Runtime;
 using Com.Google.Android.Exoplayer2;
+using Com.Google.Android.Exoplayer2.Util;
 
 var item = JavaVM.New ("com/google/android/exoplayer2/MediaItem");
 string Show (object? value) => value switch {
@@ -12,6 +13,8 @@ string Show (object? value) => value switch {
 	JavaObject o => o.Class.Name,
 	_ => value.ToString ()!,
 };
+T Wrap<T> (JavaObject javaObject) where T : class, IJavaObject =>
+	Java.Lang.Object.GetObject<T> (JavaVM.NewLocalRef (javaObject), JniHandleOwnership.TransferLocalRef)!;
 
 Console.WriteLine ("Java calls a C# Player.Listener:");
 var listener = new PrintingListener (item);
@@ -32,16 +35,40 @@ JavaVM.DefineClass ("example/JavaListener", "java/lang/Object", new [] { "com/go
 	["onSurfaceSizeChanged.(II)V"] = Print ("onSurfaceSizeChanged"),
 	["onPlayerError.(Lcom/google/android/exoplayer2/PlaybackException;)V"] = Print ("onPlayerError"),
 });
-using (var javaSide = Java.Lang.Object.GetObject<IPlayerListener> (JavaVM.NewLocalRef (JavaVM.New ("example/JavaListener")), JniHandleOwnership.TransferLocalRef)!) {
+using (var javaSide = Wrap<IPlayerListener> (JavaVM.New ("example/JavaListener"))) {
 	javaSide.OnMediaItemTransition (listener.LastItem, 2);
 	javaSide.OnVolumeChanged (0.25f);
 	javaSide.OnSurfaceSizeChanged (1280, 720);
 	javaSide.OnPlayerError (null);
 }
 
+Console.WriteLine (".NET drives a Java FrameProcessor; its listener is C#:");
+JavaObject? frameListener = null;
+JavaVM.DefineClass ("example/JavaFrameProcessor", "java/lang/Object", new [] { "com/google/android/exoplayer2/util/FrameProcessor" }, new Dictionary<string, JavaMethod> {
+	["registerInputFrame.()V"] = Print ("registerInputFrame"),
+	["releaseOutputFrame.(J)V"] = (self, args) => {
+		Print ("releaseOutputFrame") (self, args);
+		return JavaVM.Call (frameListener!, "onOutputFrameAvailable", "(J)V", args [0]);
+	},
+	["signalEndOfInput.()V"] = (self, args) => JavaVM.Call (frameListener!, "onFrameProcessingEnded", "()V"),
+});
+JavaVM.DefineClass ("example/JavaFrameProcessorFactory", "java/lang/Object", new [] { "com/google/android/exoplayer2/util/FrameProcessor$Factory" }, new Dictionary<string, JavaMethod> {
+	["create.(Landroid/content/Context;Lcom/google/android/exoplayer2/util/FrameProcessor$Listener;Ljava/util/List;Lcom/google/android/exoplayer2/util/DebugViewProvider;Lcom/google/android/exoplayer2/video/ColorInfo;Z)Lcom/google/android/exoplayer2/util/FrameProcessor;"] = (self, args) => {
+		Print ("create") (self, args);
+		frameListener = (JavaObject) args [1]!;
+		JavaVM.Call (frameListener, "onOutputSizeChanged", "(II)V", 1920, 1080);
+		return JavaVM.New ("example/JavaFrameProcessor");
+	},
+});
+var factory = Wrap<IFrameProcessorFactory> (JavaVM.New ("example/JavaFrameProcessorFactory"));
+var processor = factory.Create (Wrap<Android.Content.Context> (JavaVM.New ("android/content/Context")), new PrintingFrameListener (), new List<IEffect> (), null!, null!, true);
+processor.RegisterInputFrame ();
+processor.ReleaseOutputFrame (33_333_000L);
+processor.SignalEndOfInput ();
+
 JavaVM.DefineClass ("example/NotAListener", "java/lang/Object", new string [0], new Dictionary<string, JavaMethod> ());
 try {
-	Java.Lang.Object.GetObject<IPlayerListener> (JavaVM.NewLocalRef (JavaVM.New ("example/NotAListener")), JniHandleOwnership.TransferLocalRef);
+	Wrap<IPlayerListener> (JavaVM.New ("example/NotAListener"));
 } catch (InvalidCastException e) {
 	Console.WriteLine ($"Refused: {e.Message}");
 }
@@ -97,4 +124,14 @@ class PrintingListener : Java.Lang.Object, IPlayerListener {
 	public void OnTrackSelectionParametersChanged (Com.Google.Android.Exoplayer2.Trackselection.TrackSelectionParameters? parameters) {}
 	public void OnTracksChanged (Tracks? tracks) {}
 	public void OnVideoSizeChanged (Com.Google.Android.Exoplayer2.Video.VideoSize? videoSize) {}
+}
+
+/// <summary>
+/// A C# FrameProcessor.Listener that prints what the Java processor tells it.
+/// </summary>
+class PrintingFrameListener : Java.Lang.Object, IFrameProcessorListener {
+	public void OnOutputSizeChanged (int width, int height) => Console.WriteLine ($"  C# got OnOutputSizeChanged ({width}x{height})");
+	public void OnOutputFrameAvailable (long presentationTimeUs) => Console.WriteLine ($"  C# got OnOutputFrameAvailable ({presentationTimeUs})");
+	public void OnFrameProcessingError (FrameProcessingException exception) => Console.WriteLine ($"  C# got OnFrameProcessingError ({exception})");
+	public void OnFrameProcessingEnded () => Console.WriteLine ("  C# got OnFrameProcessingEnded");
 }

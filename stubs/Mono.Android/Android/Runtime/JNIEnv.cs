@@ -53,5 +53,28 @@ namespace Android.Runtime {
 		{
 			JavaVM.CallMethod (jobject, jmethod, null);
 		}
+
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+			return JavaVM.NewReference (JavaVM.CallMethod (jobject, jmethod, parms) as JavaObject, global: false);
+		}
+
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod)
+		{
+			return JavaVM.NewReference (JavaVM.CallMethod (jobject, jmethod, null) as JavaObject, global: false);
+		}
+
+		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod)
+		{
+			return (int) JavaVM.CallMethod (jobject, jmethod, null)!;
+		}
+
+		/// <summary>
+		/// A new local reference to the object's Java object, for a connector to return; null gives zero.
+		/// </summary>
+		public static IntPtr ToLocalJniHandle (IJavaObject? value)
+		{
+			return value == null ? IntPtr.Zero : JavaVM.NewReference (JavaVM.Deref (value.Handle), global: false);
+		}
 	}
 }

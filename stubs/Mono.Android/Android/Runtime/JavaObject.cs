@@ -1,5 +1,7 @@
 // Stand-in for the Android runtime's binding layer and Java VM (not the real Mono.Android):
 // an object of the stand-in Java VM. .NET reaches it only through references (IntPtr keys).
+using System.Collections.Generic;
+
 namespace Android.Runtime {
 
 	/// <summary>
@@ -26,5 +28,10 @@ namespace Android.Runtime {
 		/// The .NET object that stands for this one, if any.
 		/// </summary>
 		internal object? Peer;
+
+		/// <summary>
+		/// The elements, when this is a java.util.List.
+		/// </summary>
+		internal List<JavaObject?>? Items;
 	}
 }

@@ -87,6 +87,22 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>
+		/// Stand-in only: a new java.util.List holding the given objects.
+		/// </summary>
+		public static JavaObject NewList (params JavaObject?[] items)
+		{
+			return new JavaObject (FindClass ("java/util/ArrayList")) { Items = new List<JavaObject?> (items) };
+		}
+
+		/// <summary>
+		/// Stand-in only: the elements of a java.util.List.
+		/// </summary>
+		public static IReadOnlyList<JavaObject?> ListItems (JavaObject list)
+		{
+			return list.Items ?? throw new InvalidCastException ($"{list.Class.Name} is not a java.util.List");
+		}
+
+		/// <summary>
 		/// Stand-in only: how many live global references point to the object.
 		/// </summary>
 		public static int GlobalRefCount (JavaObject target)
@@ -124,6 +140,8 @@ namespace Android.Runtime {
 					return known;
 				var javaClass = name switch {
 					"java/lang/Class" => new JavaClass (name, FindClass ("java/lang/Object"), new JavaClass [0], false, null, null),
+					"java/util/List" => new JavaClass (name, null, new JavaClass [0], true, null, null),
+					"java/util/ArrayList" => new JavaClass (name, FindClass ("java/lang/Object"), new [] { FindClass ("java/util/List") }, false, null, null),
 					_ => FromRegisteredType (name),
 				};
 				return classes [name] = javaClass;
