@@ -4,7 +4,10 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.Runtime;
 using Com.Google.Android.Exoplayer2;
+using Com.Google.Android.Exoplayer2.Audio;
 using Com.Google.Android.Exoplayer2.Util;
+
+#pragma warning disable 0618 // AudioListener is bound as obsolete
 
 var item = JavaVM.New ("com/google/android/exoplayer2/MediaItem");
 string Show (object? value) => value switch {
@@ -65,6 +68,22 @@ var processor = factory.Create (Wrap<Android.Content.Context> (JavaVM.New ("andr
 processor.RegisterInputFrame ();
 processor.ReleaseOutputFrame (33_333_000L);
 processor.SignalEndOfInput ();
+
+Console.WriteLine ("AudioListener, Java to C# and .NET to Java:");
+var audio = new PrintingAudioListener ();
+JavaVM.Call (JavaVM.Deref (audio.Handle)!, "onAudioSessionIdChanged", "(I)V", 7);
+JavaVM.Call (JavaVM.Deref (audio.Handle)!, "onVolumeChanged", "(F)V", 0.75f);
+JavaVM.DefineClass ("example/JavaAudioListener", "java/lang/Object", new [] { "com/google/android/exoplayer2/audio/AudioListener" }, new Dictionary<string, JavaMethod> {
+	["onSkipSilenceEnabledChanged.(Z)V"] = Print ("onSkipSilenceEnabledChanged"),
+	["onVolumeChanged.(F)V"] = Print ("onVolumeChanged"),
+});
+var javaAudio = Wrap<IAudioListener> (JavaVM.New ("example/JavaAudioListener"));
+javaAudio.OnSkipSilenceEnabledChanged (true);
+javaAudio.OnVolumeChanged (0.125f);
+
+Console.WriteLine ("Java runs a C# RunnableFutureTask:");
+var task = new ItemTask (listener.LastItem);
+Console.WriteLine ($"  Java got doWork's result: {Show (JavaVM.Call (JavaVM.Deref (task.Handle)!, "doWork", "()Ljava/lang/Object;"))}");
 
 JavaVM.DefineClass ("example/NotAListener", "java/lang/Object", new string [0], new Dictionary<string, JavaMethod> ());
 try {
@@ -134,4 +153,19 @@ class PrintingFrameListener : Java.Lang.Object, IFrameProcessorListener {
 	public void OnOutputFrameAvailable (long presentationTimeUs) => Console.WriteLine ($"  C# got OnOutputFrameAvailable ({presentationTimeUs})");
 	public void OnFrameProcessingError (FrameProcessingException exception) => Console.WriteLine ($"  C# got OnFrameProcessingError ({exception})");
 	public void OnFrameProcessingEnded () => Console.WriteLine ("  C# got OnFrameProcessingEnded");
+}
+
+class PrintingAudioListener : Java.Lang.Object, IAudioListener {
+	public void OnAudioAttributesChanged (AudioAttributes? audioAttributes) => Console.WriteLine ($"  C# got OnAudioAttributesChanged ({audioAttributes})");
+	public void OnAudioSessionIdChanged (int audioSessionId) => Console.WriteLine ($"  C# got OnAudioSessionIdChanged ({audioSessionId})");
+	public void OnSkipSilenceEnabledChanged (bool skipSilenceEnabled) => Console.WriteLine ($"  C# got OnSkipSilenceEnabledChanged ({skipSilenceEnabled})");
+	public void OnVolumeChanged (float volume) => Console.WriteLine ($"  C# got OnVolumeChanged ({volume})");
+}
+
+class ItemTask (Java.Lang.Object? result) : RunnableFutureTask {
+	protected override Java.Lang.Object? DoWork ()
+	{
+		Console.WriteLine ("  C# DoWork runs");
+		return result;
+	}
 }
