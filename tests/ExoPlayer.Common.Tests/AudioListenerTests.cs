@@ -17,6 +17,11 @@ public class AudioListenerTests {
 		public void OnVolumeChanged (float volume) => Calls.Add (volume);
 	}
 
+	class PartialListener : Java.Lang.Object, IAudioListener {
+		public readonly List<float> Volumes = new ();
+		public void OnVolumeChanged (float volume) => Volumes.Add (volume);
+	}
+
 	[Fact]
 	public void JavaCallbacksReachACSharpAudioListener ()
 	{
@@ -32,6 +37,13 @@ public class AudioListenerTests {
 
 		Assert.Same (attributes, JavaVM.Deref (Assert.IsType<AudioAttributes> (listener.Calls [0]).Handle));
 		Assert.Equal (new object? [] { null, 7, true, 0.5f }, listener.Calls.GetRange (1, 4));
+
+		var partial = new PartialListener ();
+		var javaPartial = JavaVM.Deref (partial.Handle)!;
+		JavaVM.Call (javaPartial, "onVolumeChanged", "(F)V", 0.3f);
+		JavaVM.Call (javaPartial, "onAudioSessionIdChanged", "(I)V", 9);
+		((IAudioListener) partial).OnSkipSilenceEnabledChanged (true);
+		Assert.Equal (new [] { 0.3f }, partial.Volumes);
 	}
 
 	[Fact]
@@ -62,5 +74,16 @@ public class AudioListenerTests {
 			("onAudioAttributesChanged", javaAttributes), ("onAudioAttributesChanged", null), ("onAudioSessionIdChanged", 7),
 			("onSkipSilenceEnabledChanged", true), ("onVolumeChanged", 0.25f),
 		}, received);
+
+		JavaVM.DefineClass ("test/audio/PartialJavaListener", "java/lang/Object", new [] { "com/google/android/exoplayer2/audio/AudioListener" }, new Dictionary<string, JavaMethod> {
+			["onAudioAttributesChanged.(Lcom/google/android/exoplayer2/audio/AudioAttributes;)V"] = Record ("onAudioAttributesChanged"),
+			["onAudioSessionIdChanged.(I)V"] = Record ("onAudioSessionIdChanged"),
+		});
+		var partial = Java.Lang.Object.GetObject<IAudioListener> (JavaVM.NewLocalRef (JavaVM.New ("test/audio/PartialJavaListener")), JniHandleOwnership.TransferLocalRef)!;
+		received.Clear ();
+		partial.OnAudioSessionIdChanged (42);
+		partial.OnVolumeChanged (0.1f);
+		partial.OnSkipSilenceEnabledChanged (false);
+		Assert.Equal (new (string, object?) [] { ("onAudioSessionIdChanged", 42) }, received);
 	}
 }

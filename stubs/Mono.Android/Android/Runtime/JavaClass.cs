@@ -50,7 +50,8 @@ namespace Android.Runtime {
 
 		/// <summary>
 		/// Virtual lookup by name and signature: this class, then its superclasses, each either by its
-		/// Java bodies or by the connector of its C# type. Null when nobody implements the method.
+		/// Java bodies or by the connector of its C# type, then a default method of an interface.
+		/// Null when nobody implements the method.
 		/// </summary>
 		internal JavaMethod? Resolve (string name, string signature)
 		{
@@ -65,9 +66,20 @@ namespace Android.Runtime {
 				else if (c.ManagedType != null)
 					found = JavaVM.Connector (c.ManagedType, name, signature);
 			}
+			found ??= Default (this, name, signature);
 			lock (resolved)
 				resolved [key] = found;
 			return found;
+		}
+
+		static JavaMethod? Default (JavaClass c, string name, string signature)
+		{
+			if (c.IsInterface && JavaVM.DeclaresDefault (c.Name, name, signature))
+				return (self, args) => null;
+			foreach (var i in c.Interfaces)
+				if (Default (i, name, signature) is JavaMethod method)
+					return method;
+			return c.Super == null ? null : Default (c.Super, name, signature);
 		}
 	}
 }

@@ -218,16 +218,18 @@ namespace Android.Runtime {
 
 		/// <summary>
 		/// The call of a Java method on a C# type's class: the [Register (name, signature, connector)]
-		/// member that the type implements, on its base classes or interfaces.
+		/// member that the type implements, on its base classes or interfaces. An interface member
+		/// that the type leaves to the interface's own body does not count: Java's default runs.
 		/// </summary>
 		internal static JavaMethod? Connector (Type type, string name, string signature)
 		{
-			const BindingFlags declared = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 			var members = Enumerable.Empty<MethodInfo> ();
 			for (var t = type; t != null; t = t.BaseType)
 				members = members.Concat (t.GetMethods (declared));
-			foreach (var i in type.GetInterfaces ())
-				members = members.Concat (i.GetMethods (declared));
+			foreach (var i in type.GetInterfaces ()) {
+				var map = type.GetInterfaceMap (i);
+				members = members.Concat (map.InterfaceMethods.Where ((m, n) => map.TargetMethods [n]?.DeclaringType?.IsInterface != true));
+			}
 			foreach (var member in members) {
 				var register = member.GetCustomAttribute<RegisterAttribute> (false);
 				if (register == null || register.Name != name || register.Signature != signature || register.Connector == null)
@@ -240,6 +242,19 @@ namespace Android.Runtime {
 				return (self, args) => CallConnector (handler, self, args, kinds, returnsObject);
 			}
 			return null;
+		}
+
+		const BindingFlags declared = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+		/// <summary>
+		/// Whether a bound interface declares the method with a body, which stands for Java's default
+		/// method of that interface; the defaults of the bound interfaces do nothing.
+		/// </summary>
+		internal static bool DeclaresDefault (string interfaceName, string name, string signature)
+		{
+			return RegisteredTypes (interfaceName).Where (t => t.IsInterface).SelectMany (t => t.GetMethods (declared))
+				.Select (m => (m, register: m.GetCustomAttribute<RegisterAttribute> (false)))
+				.Any (p => !p.m.IsAbstract && p.register?.Name == name && p.register.Signature == signature);
 		}
 
 		/// <summary>
