@@ -72,6 +72,12 @@ public class PlayerListenerTests {
 		}
 		Assert.Equal (35, listener.Calls.Count);
 		Assert.Null (listener.Calls.Single (c => c.name == nameof (IPlayerListener.OnPlayerError)).args [0]);
+
+		// Once .NET has disposed it, a call from Java cannot reach the listener and fails; it is not
+		// sent back to Java through an invoker.
+		listener.Dispose ();
+		Assert.Throws<MissingMethodException> (() => JavaVM.Call (javaListener, "onIsLoadingChanged", "(Z)V", true));
+		Assert.Equal (35, listener.Calls.Count);
 	}
 
 	[Fact]

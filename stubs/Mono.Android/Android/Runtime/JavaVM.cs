@@ -399,13 +399,13 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>
-		/// The most derived [Register]ed type of the object's class that is assignable to the wanted
-		/// type, else the wanted type's invoker.
+		/// The C# type whose class the object's class is, or the most derived [Register]ed type of
+		/// that class, that is assignable to the wanted type; else the wanted type's invoker.
 		/// </summary>
 		static Type WrapperType (JavaClass javaClass, Type wanted)
 		{
 			for (var c = javaClass; c != null; c = c.Super)
-				foreach (var type in RegisteredTypes (c.Name))
+				foreach (var type in c.ManagedType != null ? new [] { c.ManagedType } : RegisteredTypes (c.Name))
 					if (!type.IsAbstract && wanted.IsAssignableFrom (type))
 						return type;
 			string? invoker = wanted.IsInterface ? wanted.GetCustomAttribute<RegisterAttribute> (false)?.Connector
